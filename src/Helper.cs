@@ -424,6 +424,7 @@ namespace CYROMEX.SharePoint.CAML.Client
 
 
                 System.Xml.XmlNode returnXmlNode = this.GetListItemChangesSinceToken(ref parameter_change_token);
+                changeToken = parameter_change_token;
 
                 return returnXmlNode;
             }

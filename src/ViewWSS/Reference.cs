@@ -32,4 +32,58 @@ namespace CYROMEX.SharePoint.CAML.Client.ViewWSS {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
     public delegate void UpdateViewHtmlCompletedEventHandler(object sender, UpdateViewHtmlCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+    public partial class AddViewCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal AddViewCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+    public partial class GetViewCollectionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal GetViewCollectionCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+    public partial class GetViewCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal GetViewCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+    public partial class GetViewHtmlCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal GetViewHtmlCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+    public partial class UpdateViewCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal UpdateViewCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+    public partial class UpdateViewHtmlCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal UpdateViewHtmlCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
 }
