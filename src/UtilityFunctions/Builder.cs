@@ -24,13 +24,11 @@ namespace CYROMEX.UtilityFunctions
         public List<CamlParameter> GetEmptyParameterStructure()
         {
             List<CamlParameter> camlParameters = new List<CamlParameter>();
-            List<string> parameterNames = new List<string>();
             foreach (XmlNode valueNode in this._camlDocument.SelectNodes("//Value"))
             {
                 string text = valueNode.InnerText;
-                if (text.Length > 2 && text.StartsWith("[") && text.EndsWith("]") && !parameterNames.Contains(text))
+                if (text.Length > 2 && text.StartsWith("[") && text.EndsWith("]") && !camlParameters.Exists(p => p.ParameterName == text))
                 {
-                    parameterNames.Add(text);
                     camlParameters.Add(new CamlParameter(text, null));
                 }
             }

@@ -123,7 +123,7 @@ namespace Stubs
             }
 
             XmlElement query = Node(operation, "query");
-            XmlElement where = query == null ? null : Elements(query).FirstOrDefault(e => e.LocalName == "Where");
+            XmlElement where = query == null ? null : Child(query, "Where");
             XmlElement condition = where == null ? null : Elements(where).First();
             XmlElement contains = Node(operation, "contains");
             string since = Text(operation, "since");
@@ -280,15 +280,20 @@ namespace Stubs
             return node.ChildNodes.OfType<XmlElement>();
         }
 
+        private static XmlElement Child(XmlNode node, string localName)
+        {
+            return Elements(node).FirstOrDefault(e => e.LocalName == localName);
+        }
+
         private static string Text(XmlElement operation, string argument)
         {
-            XmlElement element = Elements(operation).FirstOrDefault(e => e.LocalName == argument);
+            XmlElement element = Child(operation, argument);
             return element == null ? null : element.InnerText;
         }
 
         private static XmlElement Node(XmlElement operation, string argument)
         {
-            XmlElement element = Elements(operation).FirstOrDefault(e => e.LocalName == argument);
+            XmlElement element = Child(operation, argument);
             return element == null ? null : Elements(element).FirstOrDefault();
         }
 
