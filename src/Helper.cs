@@ -340,7 +340,7 @@ namespace CYROMEX.SharePoint.CAML.Client
                 }
                 else
                 {
-                    returnXmlNode = this._sharepointSite.ListsWSS.GetListItemChangesSinceToken(this._listName, null, queryNode, viewFieldsNode, rowLimit.ToString(), queryOptionsNode, changeToken, containsNode);
+                    returnXmlNode = this._sharepointSite.ListsWSS.GetListItemChangesSinceToken(this._listName, null, queryNode, viewFieldsNode, null, queryOptionsNode, changeToken, containsNode);
                 }
 
 
@@ -390,14 +390,20 @@ namespace CYROMEX.SharePoint.CAML.Client
         }
 
         /// <summary>
-        /// A parameter named exactly "changetoken" (case-sensitive) is taken as the token rather
-        /// than substituted. Every other name fills the first matching Value placeholder.
+        /// A parameter named exactly "changetoken" (case-sensitive) is taken as the token in place
+        /// of changeToken rather than substituted. Every other name fills the first matching Value
+        /// placeholder.
         /// </summary>
         public System.Xml.XmlNode GetListItemChangesSinceToken(List<CamlParameter> camlParameters, ref string changeToken)
         {
+            if (this.camlDocument == null)
+            {
+                return null;
+            }
+
             try
             {
-                string parameter_change_token = null;
+                string parameter_change_token = changeToken;
 
                 XmlNode valueNode;
                 foreach (CamlParameter camlParameter in camlParameters)
@@ -499,6 +505,11 @@ namespace CYROMEX.SharePoint.CAML.Client
         /// </summary>
         public System.Xml.XmlNode GetListItemChanges(List<CamlParameter> camlParameters)
         {
+            if (this.camlDocument == null)
+            {
+                return null;
+            }
+
             try
             {
                 string parameter_since = null;

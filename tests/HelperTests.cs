@@ -104,6 +104,11 @@ namespace CYROMEX.SharePoint.CAML.Client.Tests
             Assert.Equal(new[] { "A2" }, Titles(result));
             Assert.Equal("2", result.SelectSingleNode("//*[local-name()='Id'][@ChangeType='Delete']").InnerText);
             Assert.Equal("4", token);
+
+            this.Send("<Method ID='1' Cmd='New'><Field Name='Title'>C</Field></Method>");
+            Assert.Equal(new[] { "C" }, Titles(helper.GetListItemChangesSinceToken(new List<CamlParameter>(), ref token)));
+            Assert.Null(new Helper(this._url, "Tasks").GetListItemChangesSinceToken(new List<CamlParameter> { new CamlParameter("Status", "Open") }, ref token));
+            Assert.Equal("5", token);
         }
 
         [Fact]
@@ -114,6 +119,7 @@ namespace CYROMEX.SharePoint.CAML.Client.Tests
 
             Assert.Equal(new[] { "A" }, Titles(helper.GetListItemChanges(DateTime.Now.AddMinutes(-1))));
             Assert.Empty(Titles(helper.GetListItemChanges(DateTime.Now.AddDays(1))));
+            Assert.Null(new Helper(this._url, "Tasks").GetListItemChanges(new List<CamlParameter> { new CamlParameter("Status", "Open") }));
         }
 
         [Fact]
