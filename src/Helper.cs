@@ -489,9 +489,7 @@ namespace CYROMEX.SharePoint.CAML.Client
                     since = null;
                 }
                
-                System.Xml.XmlNode returnXmlNode = this._sharepointSite.ListsWSS.GetListItemChanges(this._listName, viewFieldsNode, since, containsNode);
-
-                return returnXmlNode;
+                return this._sharepointSite.ListsWSS.GetListItemChanges(this._listName, viewFieldsNode, since, containsNode);
             }
             catch (System.Exception ex)
             {
@@ -538,9 +536,7 @@ namespace CYROMEX.SharePoint.CAML.Client
                 }
 
 
-                System.Xml.XmlNode returnXmlNode = this.GetListItemChanges(parameter_since);
-
-                return returnXmlNode;
+                return this.GetListItemChanges(parameter_since);
             }
             catch (System.Exception ex)
             {
@@ -619,9 +615,7 @@ namespace CYROMEX.SharePoint.CAML.Client
                 throw new System.ApplicationException("The incoming batch node is empty.");
             }
 
-            System.Xml.XmlNode returnXmlNode = this._sharepointSite.ListsWSS.UpdateListItems(this._listName, batchNode);
-
-            return returnXmlNode;
+            return this._sharepointSite.ListsWSS.UpdateListItems(this._listName, batchNode);
         }
 
 
@@ -654,9 +648,7 @@ namespace CYROMEX.SharePoint.CAML.Client
 
 
 
-            System.Xml.XmlNode returnXmlNode = this._sharepointSite.ListsWSS.UpdateListItems(this._listName, batchNode);
-
-            return returnXmlNode;
+            return this._sharepointSite.ListsWSS.UpdateListItems(this._listName, batchNode);
         }
         
         #endregion
